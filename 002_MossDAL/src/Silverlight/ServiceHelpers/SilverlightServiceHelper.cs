@@ -1,0 +1,92 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.ServiceModel;
+using MossDAL.DotNet;
+using MossDAL.Silverlight.ListsService;
+using System.Xml.Linq;
+using System.Reflection;
+
+namespace MossDAL.Silverlight.ServiceHelpers
+{
+    public class SilverlightServiceHelper<T> : MossDAL.DotNet.ServiceHelpers.BaseServiceHelper<T>
+         where T : MossDAL.DotNet.SharepointListItem, new()
+    {
+        public event EventHandler FetchListItemsCompleted;
+        protected virtual void OnFetchListItemsCompleted()
+        {
+            if (FetchListItemsCompleted != null)
+            {
+                FetchListItemsCompleted(this, EventArgs.Empty);
+            }
+        }
+
+        public void FetchListItemsAsync(string query)
+        {
+            // The class-level list name is copied in only when none is set, and it stays set for
+            // later calls.
+            if (string.IsNullOrEmpty(SharepointListName))
+            {
+                var type = typeof(T);
+                var attributes = type.GetCustomAttributes(typeof(SharepointListNameAttribute), true);
+
+                if (attributes.Count() > 0)
+                {
+                    var attribute = (SharepointListNameAttribute)attributes[0];
+                    SharepointListName = attribute.ListName;
+                }
+            }
+            // A single root lets the query hold several sibling elements. Any of Query, ViewFields
+            // or QueryOptions that is absent is passed as null.
+            var queryXML = XElement.Parse("<q>" + query + "</q>");
+
+            var q = queryXML.Element("Query");
+            var viewFields = queryXML.Element("ViewFields");
+            var queryOptions = queryXML.Element("QueryOptions");
+
+            var bind = new BasicHttpBinding(BasicHttpSecurityMode.None);
+            // A new client is made per call, but every completion appends to the same items
+            // collection, which is never cleared here.
+            var lc = new ListsSoapClient(bind, new EndpointAddress(ServiceEndpointAddress));
+            lc.GetListItemsCompleted += new EventHandler<GetListItemsCompletedEventArgs>(lc_GetListItemsCompleted);
+
+            lc.GetListItemsAsync(
+                                 SharepointListName,
+                                 null,
+                                 q, viewFields,
+                                 PageSize.ToString(),
+                                 queryOptions,
+                                 null
+                                );
+        }
+
+        /// <summary>
+        /// Handed out live by FetchListItems, so it fills as results arrive.
+        /// </summary>
+        ObservableCollection<T> items = new ObservableCollection<T>();
+
+        public ObservableCollection<T> FetchListItems()
+        {
+            return items;
+        }
+
+        void lc_GetListItemsCompleted(object sender, GetListItemsCompletedEventArgs e)
+        {
+            var XMLResult = e.Result;
+
+            // Rows sit under the first child element of the result. An empty result throws here.
+            var rows = XMLResult.Elements().ToList()[0];
+
+            foreach (var row in rows.Elements())
+            {
+                var item = new T();
+                item.Load(row);
+                items.Add(item);
+            }
+
+            // Raised only after every row has been added.
+            OnFetchListItemsCompleted();
+        }
+
+    }
+}
