@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
@@ -118,7 +119,7 @@ namespace SharepointHelper
                      {
                          // A missing attribute makes Attribute return null, so reading Value
                          // throws and control goes to the catch block.
-                         field.SetValue(this, element.Attribute(((SharepointListFieldAttribute)attributes[0]).ServiceFieldName).Value);                         
+                         field.SetValue(this, Convert.ChangeType(element.Attribute(((SharepointListFieldAttribute)attributes[0]).ServiceFieldName).Value, Nullable.GetUnderlyingType(field.FieldType) ?? field.FieldType, CultureInfo.InvariantCulture));                         
                      }
                      catch
                      {
@@ -136,10 +137,10 @@ namespace SharepointHelper
                 {
                     try
                     {
-                        // The raw attribute text is assigned unconverted, so a member typed other
-                        // than string (such as ID as int?) makes SetValue throw and is left
-                        // unchanged.
-                        property.SetValue(this, element.Attribute(((SharepointListFieldAttribute)attributes[0]).ServiceFieldName).Value, null);
+                        // The attribute text is converted to the member's type, or to the
+                        // underlying type of a nullable (such as ID as int?); text that does not
+                        // convert ends in the catch and the member is left unchanged.
+                        property.SetValue(this, Convert.ChangeType(element.Attribute(((SharepointListFieldAttribute)attributes[0]).ServiceFieldName).Value, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType, CultureInfo.InvariantCulture), null);
                     }
                     catch
                     {

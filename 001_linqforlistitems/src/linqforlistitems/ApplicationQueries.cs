@@ -16,7 +16,7 @@ namespace linqforlistitems
             StringBuilder sb = new StringBuilder();
             // Filters on the show-in-viewer flag equal to "1" and orders ascending by display
             // order.
-            sb.Append(CamlFactory.CreateQuery(CamlFactory.CreateWhereClause(CamlFactory.CreateEqualCriteria(CamlFactory.CreateBooleanField("1", "show_x0020_in_x0020_viewer"))), CamlFactory.CreateOrderByClause(CamlFactory.CreateOrderByFieldRef("display_x0020_order", CamlFactory.OrderByType.ASC))));
+            sb.Append(CamlFactory.CreateQuery(CamlFactory.CreateWhereClause(CamlFactory.CreateEqualCriteria(CamlFactory.CreateBooleanField("1", "show_x0020_in_x0020_viewer"))), CamlFactory.CreateOrderByClause(CamlFactory.CreateOrderByFieldRef("display_x0020_order", CamlFactory.OrderByType.Ascending))));
             sb.Append(new SiteGalleryListItem().ViewFields());
             sb.Append(CamlFactory.CreateEmptyQueryOptions());
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -100,11 +101,12 @@ namespace MossDAL.DotNet
                 var attributes = field.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
                 if (attributes.Count() > 0)
                 {
-                    // The attribute text is a string, so the set succeeds only on string-typed
-                    // members. A missing attribute or any other member type ends in the catch.
+                    // The attribute text is converted to the member's type, or to the underlying
+                    // type of a nullable. A missing attribute or text that does not convert ends in
+                    // the catch.
                     try
                     {
-                        field.SetValue(this, element.Attribute(((SharepointListFieldAttribute)attributes[0]).ServiceFieldName).Value);
+                        field.SetValue(this, Convert.ChangeType(element.Attribute(((SharepointListFieldAttribute)attributes[0]).ServiceFieldName).Value, Nullable.GetUnderlyingType(field.FieldType) ?? field.FieldType, CultureInfo.InvariantCulture));
                     }
                     catch
                     {
@@ -125,7 +127,7 @@ namespace MossDAL.DotNet
                 {
                     try
                     {
-                        prop.SetValue(this, element.Attribute(((SharepointListFieldAttribute)attributes[0]).ServiceFieldName).Value, null);
+                        prop.SetValue(this, Convert.ChangeType(element.Attribute(((SharepointListFieldAttribute)attributes[0]).ServiceFieldName).Value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType, CultureInfo.InvariantCulture), null);
                     }
                     catch
                     {

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net;
 
 
@@ -23,5 +24,24 @@ namespace MossDAL.DotNet.ServiceHelpers
         public string SharepointHostname { get; set; }
         public string SharepointListName { get; set; }
         public int PageSize { get; set; }
+
+        /// <summary>
+        /// The class-level list name is copied in only when none is set, and it stays set for
+        /// later calls.
+        /// </summary>
+        protected void UseListNameAttribute()
+        {
+            if (string.IsNullOrEmpty(SharepointListName))
+            {
+                var type = typeof(T);
+                var attributes = type.GetCustomAttributes(typeof(SharepointListNameAttribute), true);
+
+                if (attributes.Count() > 0)
+                {
+                    var attribute = (SharepointListNameAttribute)attributes[0];
+                    SharepointListName = attribute.ListName;
+                }
+            }
+        }
     }
 }

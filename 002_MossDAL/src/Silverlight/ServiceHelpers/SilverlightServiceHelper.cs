@@ -23,19 +23,7 @@ namespace MossDAL.Silverlight.ServiceHelpers
 
         public void FetchListItemsAsync(string query)
         {
-            // The class-level list name is copied in only when none is set, and it stays set for
-            // later calls.
-            if (string.IsNullOrEmpty(SharepointListName))
-            {
-                var type = typeof(T);
-                var attributes = type.GetCustomAttributes(typeof(SharepointListNameAttribute), true);
-
-                if (attributes.Count() > 0)
-                {
-                    var attribute = (SharepointListNameAttribute)attributes[0];
-                    SharepointListName = attribute.ListName;
-                }
-            }
+            UseListNameAttribute();
             // A single root lets the query hold several sibling elements. Any of Query, ViewFields
             // or QueryOptions that is absent is passed as null.
             var queryXML = XElement.Parse("<q>" + query + "</q>");

@@ -27,7 +27,7 @@ namespace MossDAL.Silverlight.Samples
                     CamlFactory.CreateEqualCriteria(
                         CamlFactory.CreateBooleanField("1", "show_x0020_in_x0020_viewer"))),
                         CamlFactory.CreateOrderByClause(
-                            CamlFactory.CreateOrderByFieldRef("display_x0020_order", CamlFactory.OrderByType.Asc))));
+                            CamlFactory.CreateOrderByFieldRef("display_x0020_order", CamlFactory.OrderByType.Ascending))));
 
             // Add the view fields.
             caml.Append(new SiteGalleryListItem().ViewFields());
