@@ -1,5 +1,6 @@
 extern alias sample;
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -83,13 +84,35 @@ namespace Backend.Tests
             var helper = new SilverlightServiceHelper<SiteGalleryListItem>();
             helper.SharepointHostname = standIn.Hostname;
             helper.PageSize = 50;
-            var completed = new ManualResetEventSlim();
+            var completed = new AutoResetEvent(false);
             helper.FetchListItemsCompleted += (sender, e) => completed.Set();
 
             helper.FetchListItemsAsync(linqforlistitems.ApplicationQueries.GetSiteGalleryItems());
 
-            Assert.True(completed.Wait(TimeSpan.FromSeconds(30)));
+            Assert.True(completed.WaitOne(TimeSpan.FromSeconds(30)));
             Assert.Equal(new int?[] { 3, 4, 1 }, helper.FetchListItems().Select(s => s.ID));
+
+            // A second fetch replaces the items of the first.
+            helper.FetchListItemsAsync(linqforlistitems.ApplicationQueries.GetSiteGalleryItems());
+            Assert.True(completed.WaitOne(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new int?[] { 3, 4, 1 }, helper.FetchListItems().Select(s => s.ID));
+        }
+
+        [Fact]
+        public void SilverlightServiceHelperRaisesCompletedWithTheErrorOfAFailedFetch()
+        {
+            var helper = new SilverlightServiceHelper<SiteGalleryListItem>();
+            helper.SharepointHostname = standIn.Hostname;
+            helper.SharepointListName = "no such list";
+            EventArgs completion = null;
+            var completed = new ManualResetEventSlim();
+            helper.FetchListItemsCompleted += (sender, e) => { completion = e; completed.Set(); };
+
+            helper.FetchListItemsAsync(linqforlistitems.ApplicationQueries.GetSiteGalleryItems());
+
+            Assert.True(completed.Wait(TimeSpan.FromSeconds(30)));
+            Assert.IsAssignableFrom<FaultException>(Assert.IsAssignableFrom<AsyncCompletedEventArgs>(completion).Error);
+            Assert.Empty(helper.FetchListItems());
         }
 
         /// <summary>

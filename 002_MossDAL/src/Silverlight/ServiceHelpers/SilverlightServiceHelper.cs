@@ -13,11 +13,11 @@ namespace MossDAL.Silverlight.ServiceHelpers
          where T : MossDAL.DotNet.SharepointListItem, new()
     {
         public event EventHandler FetchListItemsCompleted;
-        protected virtual void OnFetchListItemsCompleted()
+        protected virtual void OnFetchListItemsCompleted(EventArgs e)
         {
             if (FetchListItemsCompleted != null)
             {
-                FetchListItemsCompleted(this, EventArgs.Empty);
+                FetchListItemsCompleted(this, e);
             }
         }
 
@@ -33,8 +33,8 @@ namespace MossDAL.Silverlight.ServiceHelpers
             var queryOptions = queryXML.Element("QueryOptions");
 
             var bind = new BasicHttpBinding(BasicHttpSecurityMode.None);
-            // A new client is made per call, but every completion appends to the same items
-            // collection, which is never cleared here.
+            // A new client is made per call; each completion replaces the items collection's
+            // contents.
             var lc = new ListsSoapClient(bind, new EndpointAddress(ServiceEndpointAddress));
             lc.GetListItemsCompleted += new EventHandler<GetListItemsCompletedEventArgs>(lc_GetListItemsCompleted);
 
@@ -60,20 +60,27 @@ namespace MossDAL.Silverlight.ServiceHelpers
 
         void lc_GetListItemsCompleted(object sender, GetListItemsCompletedEventArgs e)
         {
-            var XMLResult = e.Result;
+            items.Clear();
 
-            // Rows sit under the first child element of the result. An empty result throws here.
-            var rows = XMLResult.Elements().ToList()[0];
-
-            foreach (var row in rows.Elements())
+            // A failed or cancelled call has no Result: it leaves no items, and its Error reaches
+            // the completion's handlers through e.
+            if (e.Error == null && !e.Cancelled)
             {
-                var item = new T();
-                item.Load(row);
-                items.Add(item);
+                var XMLResult = e.Result;
+
+                // Rows sit under the first child element of the result. An empty result throws here.
+                var rows = XMLResult.Elements().ToList()[0];
+
+                foreach (var row in rows.Elements())
+                {
+                    var item = new T();
+                    item.Load(row);
+                    items.Add(item);
+                }
             }
 
             // Raised only after every row has been added.
-            OnFetchListItemsCompleted();
+            OnFetchListItemsCompleted(e);
         }
 
     }
