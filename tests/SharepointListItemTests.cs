@@ -44,9 +44,9 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void ViewFieldsOfAViewAreBareAndAnEmptyViewMeansAll()
+        public void ViewFieldsOfAViewAreWrappedAndAnEmptyViewMeansAll()
         {
-            const string summary = "<FieldRef Name='client' /><FieldRef Name='display_x0020_order' />";
+            const string summary = "<ViewFields><FieldRef Name='client' /><FieldRef Name='display_x0020_order' /></ViewFields>";
             Assert.Equal(summary, new MossItem().ViewFields("summary"));
             Assert.Equal(summary, new HelperItem().ViewFields("summary"));
             Assert.Equal(AllFields, new MossItem().ViewFields(""));

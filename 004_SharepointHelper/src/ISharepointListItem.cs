@@ -13,7 +13,7 @@ namespace SharepointHelper
         string ViewFields();
 
         /// <summary>
-        /// Returns the field references of the decorated members of one view.
+        /// Returns the CAML view fields of the decorated members of one view.
         /// </summary>
         /// <param name="viewName">
         /// Name of the view to filter by.

@@ -97,9 +97,8 @@ namespace SharepointHelper
                         sb.Append(CamlFactory.CreateFieldRef(attribute.FieldName));
                 }
             }
-            // Unlike the parameterless overload, this result has no ViewFields wrapper; the caller
-            // must wrap it.
-            return sb.ToString();
+            // Wrapped in ViewFields, as the parameterless overload's result is.
+            return CamlFactory.CreateViewFields(sb.ToString());
         }
 
         /// <summary>

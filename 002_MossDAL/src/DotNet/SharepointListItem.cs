@@ -55,8 +55,7 @@ namespace MossDAL.DotNet
 
         /// <summary>
         /// A null or empty view name falls back to all marked members. Otherwise only members whose
-        /// first attribute names this view are kept, and the FieldRefs come back without the
-        /// CreateViewFields wrapper.
+        /// first attribute names this view are kept, wrapped with CreateViewFields as well.
         /// </summary>
         public virtual string ViewFields(string viewName)
         {
@@ -88,7 +87,7 @@ namespace MossDAL.DotNet
 
             }
 
-            return result.ToString();
+            return CamlFactory.CreateViewFields(result.ToString());
         }
 
         /// <summary>
