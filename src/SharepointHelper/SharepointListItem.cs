@@ -124,7 +124,7 @@ namespace SharepointHelper
                      {
                          // Only string members are reset to empty on failure; members of other
                          // types keep their previous values.
-                         if (field.FieldType == typeof(string) || field.FieldType == typeof(string))
+                         if (field.FieldType == typeof(string))
                              field.SetValue(this, string.Empty);
                      }
                  }
@@ -143,7 +143,7 @@ namespace SharepointHelper
                     }
                     catch
                     {
-                        if (property.PropertyType == typeof(string) || property.PropertyType == typeof(string))
+                        if (property.PropertyType == typeof(string))
                             property.SetValue(this, string.Empty, null);
                     }
                 }

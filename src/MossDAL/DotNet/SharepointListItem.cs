@@ -111,7 +111,7 @@ namespace MossDAL.DotNet
                     {
                         // Only string members fall back to empty. Other members keep their current
                         // value.
-                        if(field.FieldType == typeof(string) || field.FieldType == typeof(string))
+                        if(field.FieldType == typeof(string))
                         {
                             field.SetValue(this, string.Empty);
                         }
@@ -130,7 +130,7 @@ namespace MossDAL.DotNet
                     }
                     catch
                     {
-                        if (prop.PropertyType == typeof(string) || prop.PropertyType == typeof(string))
+                        if (prop.PropertyType == typeof(string))
                         {
                             prop.SetValue(this, string.Empty, null);
                         }
