@@ -36,9 +36,9 @@ namespace SharepointHelper
             StringBuilder sb = new StringBuilder();
             // Public fields are scanned before properties, so field references for fields always
             // come first in the output.
-            foreach (var d in GetType().GetFields())
+            foreach (var field in GetType().GetFields())
             {
-                object[] attributes = d.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
+                object[] attributes = field.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
                 if (attributes.Count() > 0)
                 {
                     // The attribute permits multiple uses, but only the first one found on a
@@ -47,9 +47,9 @@ namespace SharepointHelper
                     sb.Append(CamlFactory.CreateFieldRef(attribute.FieldName));
                 }
             }
-            foreach (var d in GetType().GetProperties())
+            foreach (var property in GetType().GetProperties())
             {
-                object[] attributes = d.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
+                object[] attributes = property.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
                 if (attributes.Count() > 0)
                 {
                     SharepointListFieldAttribute attribute = (SharepointListFieldAttribute)attributes[0];
@@ -75,9 +75,9 @@ namespace SharepointHelper
             if(string.IsNullOrEmpty(viewName))
                 return ViewFields();
             StringBuilder sb = new StringBuilder();
-            foreach (var d in GetType().GetFields())
+            foreach (var field in GetType().GetFields())
             {
-                object[] attributes = d.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
+                object[] attributes = field.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
                 if (attributes.Count() > 0)
                 {
                     SharepointListFieldAttribute attribute = (SharepointListFieldAttribute)attributes[0];
@@ -87,9 +87,9 @@ namespace SharepointHelper
                         sb.Append(CamlFactory.CreateFieldRef(attribute.FieldName));
                 }
             }
-            foreach (var d in GetType().GetProperties())
+            foreach (var property in GetType().GetProperties())
             {
-                object[] attributes = d.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
+                object[] attributes = property.GetCustomAttributes(typeof(SharepointListFieldAttribute), true);
                 if (attributes.Count() > 0)
                 {
                     SharepointListFieldAttribute attribute = (SharepointListFieldAttribute)attributes[0];
