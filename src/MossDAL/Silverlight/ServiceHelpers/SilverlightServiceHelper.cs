@@ -66,10 +66,8 @@ namespace MossDAL.Silverlight.ServiceHelpers
             // the completion's handlers through e.
             if (e.Error == null && !e.Cancelled)
             {
-                var XMLResult = e.Result;
-
                 // Rows sit under the first child element of the result. An empty result throws here.
-                var rows = XMLResult.Elements().ToList()[0];
+                var rows = e.Result.Elements().ToList()[0];
 
                 foreach (var row in rows.Elements())
                 {
